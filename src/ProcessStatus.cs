@@ -1,0 +1,10 @@
+namespace ProcessScheduling
+{
+    enum ProcessStatus
+    {
+        Ready,
+        Running,
+        Waiting,
+        Finish
+    }
+}
